@@ -147,9 +147,4 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
         }
     }
-    protected virtual CrystalDecisions.Web.CrystalReportViewer CRReport
-    {
-        get;
-        set;
-    }
 }

@@ -132,9 +132,9 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 if (intReportType == (int)Constants.CONNECTION_FOR_REPORT.DEFAULT)
                 {
                     // usign Session Instance to Print Report
-                    if (!(Information.IsNothing(Session["HighriseContractingReportDocument"])))
+                    if (!(Information.IsNothing(Session["AccountReportDocument"])))
                     {
-                        ReportDocument myReport = (ReportDocument)Session["HighriseContractingReportDocument"];
+                        ReportDocument myReport = (ReportDocument)Session["AccountReportDocument"];
                         this.ShowReport(myReport);
                     }
                     else
