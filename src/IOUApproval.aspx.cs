@@ -2467,7 +2467,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
         else if (Operators.CompareString(param, "BrowsLedger", false) == 0)
         {
             string FromDate = objURL.GetParam("FromDate", "").ToString();
-            string ToDate = objURL.GetParam("FromDate", "").ToString();
+            string ToDate = objURL.GetParam("ToDate", "").ToString();
             fileName = Services.ReportCall("102", "rpt_LedgerBrowse.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "rpt_LedgerBrowse.rpt";
             if (!System.IO.File.Exists(fileName))
