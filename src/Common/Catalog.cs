@@ -1,0 +1,5 @@
+public class Catalog
+{
+    // The reports database.
+    public const string HighriseReports = "HighriseReports";
+}

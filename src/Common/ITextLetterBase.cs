@@ -1,0 +1,5 @@
+public interface ITextLetterBase
+{
+    // The finished PDF.
+    byte[] DocumentBytes { get; }
+}
