@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace Highrise.Report.Tests
+{
+    public class ReportViewerTests
+    {
+        private const string LedgerList = "FileName=AccDefination&GUID=1&sbSelectionFormula=%7BAcc.Company_No%7DEQ1";
+
+        [Fact]
+        public async Task ShowsTheReportWithItsSelectionFormula()
+        {
+            string html = await new Host().Get(LedgerList);
+
+            Assert.Contains("<h3 class=\"report\">Ledger_List.rpt</h3>", html);
+            Assert.Contains("<p class=\"selection\">{Acc.Company_No}=1</p>", html);
+        }
+
+        [Fact]
+        public async Task ShowsFormulaFieldsAndParameterValues()
+        {
+            string html = await new Host().Get("FileName=OPBal&GUID=1&companyno=2&Account_No=5&Accyear=2024&ShowDetails=1&OpStock=0&PL=1");
+
+            Assert.Contains("<h3 class=\"report\">Opening_Balance.rpt</h3>", html);
+            Assert.Contains("<tr><th>ShowDetails</th><td>1</td></tr><tr><th>OpStock</th><td>0</td></tr><tr><th>PL</th><td>1</td></tr>", html);
+            Assert.Contains("<tr><th>Company_No</th><td>2</td></tr><tr><th>Account_No</th><td>5</td></tr><tr><th>Acc_year</th><td>2024</td></tr>", html);
+        }
+
+        [Fact]
+        public async Task PostbackShowsTheReportKeptInTheSession()
+        {
+            Host browser = new Host();
+            string html = await browser.Get(LedgerList);
+            Dictionary<string, string> form = new Dictionary<string, string>();
+            foreach (Match field in Regex.Matches(html, "name=\"(__VIEWSTATE|__EVENTVALIDATION)\" id=\"\\w+\" value=\"([^\"]*)\""))
+            {
+                form[field.Groups[1].Value] = field.Groups[2].Value;
+            }
+
+            // Posted back under a report whose file is missing: only the session can show Ledger_List.
+            HttpResponseMessage reply = await browser.Client.PostAsync(Host.Page + "?FileName=CashBook&GUID=1", new FormUrlEncodedContent(form));
+            string postback = await reply.Content.ReadAsStringAsync();
+
+            Assert.Contains("<h3 class=\"report\">Ledger_List.rpt</h3>", postback);
+            Assert.Contains("{Acc.Company_No}=1", postback);
+        }
+
+        [Fact]
+        public async Task MissingReportFileIsNamed()
+        {
+            string html = await new Host().Get("FileName=CashBook&GUID=1");
+
+            Assert.Equal("Rpt_CashBook.rpt Not Found", Host.Message(html));
+            Assert.DoesNotContain("class=\"report\"", html);
+        }
+    }
+}
