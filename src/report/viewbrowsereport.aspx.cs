@@ -653,7 +653,7 @@ case "PaymentReceipt":
             Logger objlogger;
             objlogger = Logger.GetInstance;
             objlogger.WriteToFile(ex.Message);
-            ScriptManager.RegisterStartupScript(this, GetType(), "ajax", "HidePrint()", true);
+            ScriptManager.RegisterStartupScript(this, GetType(), "ajax", "HidePrint();", true);
             throw new Exception(ex.Message);
         }
     }

@@ -33,10 +33,11 @@ namespace Highrise.Report.Tests
             return Client.GetByteArrayAsync(Site + fileName.Replace('\\', '/'));
         }
 
-        // The JSON that the page hands to the script function.
+        // The JSON that the page hands to the script function, in a statement of its own: Mono writes the
+        // next startup script straight after it.
         public static string ScriptArgument(string html, string function)
         {
-            return Regex.Match(html, function + @"\((\{.*\})\)").Groups[1].Value;
+            return Regex.Match(html, function + @"\((\{.*\})\);").Groups[1].Value;
         }
 
         public static string Message(string html)

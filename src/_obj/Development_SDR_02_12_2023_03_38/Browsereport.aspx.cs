@@ -116,7 +116,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
                         this.PDFReports.Visible = true;
 
                         // Call Java Script function to open pdf file...
-                        ScriptManager.RegisterStartupScript(this, this.GetType(), "ajax", "ShowPDFViwer(" + JsonConvert.SerializeObject(PFDResult) + ")", true);
+                        ScriptManager.RegisterStartupScript(this, this.GetType(), "ajax", "ShowPDFViwer(" + JsonConvert.SerializeObject(PFDResult) + ");", true);
                     }
                     else
                     {

@@ -125,7 +125,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             exportExcelResposne.ClientMessage = ex.Message;
             exportExcelResposne.IsSuccess = false;
         }
-        ScriptManager.RegisterStartupScript(this, this.GetType(), "ajax", "ExportExcel(" + JsonConvert.SerializeObject(exportExcelResposne) + ")", true);
+        ScriptManager.RegisterStartupScript(this, this.GetType(), "ajax", "ExportExcel(" + JsonConvert.SerializeObject(exportExcelResposne) + ");", true);
     }
     public static void RecycleAppPool()
     {
