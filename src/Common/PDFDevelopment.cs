@@ -56,11 +56,12 @@ public class PDFDevelopment : ITextLetterBase
         document.Info.Title = reportTitle;
         DataTable rows = ds.Tables[2];
         int columns = Math.Min(columnHeadings.Length, rows.Columns.Count);
-        double[] widths = columnWidths.Take(columns).Select(width => double.Parse(width, CultureInfo.InvariantCulture)).ToArray();
+        double[] shares = columnWidths.Take(columns).Select(width => double.Parse(width, CultureInfo.InvariantCulture)).ToArray();
         string footer = "Page " + pageIndex + " of " + ds.Tables[0].Rows[0]["Total_Pages"];
 
         XGraphics graphics = NewSheet(document, footer);
         double pageWidth = graphics.PageSize.Width - leftMargin - rightMargin;
+        double[] widths = shares.Select(share => pageWidth * share / shares.Sum()).ToArray();
         double bottom = graphics.PageSize.Height - TopMargin - footerFont.Height * LineHeight;
         double y = TopMargin;
         if (File.Exists(logoPath))
@@ -77,15 +78,15 @@ public class PDFDevelopment : ITextLetterBase
         {
             y = WriteCentred(graphics, Convert.ToString(heading[0]), headingFont, y, pageWidth);
         }
-        y = WriteRow(graphics, columnHeadings, headingFont, y + headingFont.Height, widths, pageWidth);
+        y = WriteRow(graphics, columnHeadings, headingFont, y + headingFont.Height, widths);
         foreach (DataRow row in rows.Rows)
         {
             if (y + rowFont.Height * LineHeight > bottom)
             {
                 graphics = NewSheet(document, footer);
-                y = WriteRow(graphics, columnHeadings, headingFont, TopMargin, widths, pageWidth);
+                y = WriteRow(graphics, columnHeadings, headingFont, TopMargin, widths);
             }
-            y = WriteRow(graphics, row.ItemArray.Select(value => Convert.ToString(value)).ToArray(), rowFont, y, widths, pageWidth);
+            y = WriteRow(graphics, row.ItemArray.Select(value => Convert.ToString(value)).ToArray(), rowFont, y, widths);
         }
         using (MemoryStream stream = new MemoryStream())
         {
@@ -111,13 +112,13 @@ public class PDFDevelopment : ITextLetterBase
         return y + font.Height * LineHeight;
     }
 
-    private double WriteRow(XGraphics graphics, string[] cells, XFont font, double y, double[] widths, double pageWidth)
+    private double WriteRow(XGraphics graphics, string[] cells, XFont font, double y, double[] widths)
     {
         double x = leftMargin;
         for (int i = 0; i < widths.Length; i++)
         {
-            graphics.DrawString(cells[i], font, XBrushes.Black, new XRect(x, y, pageWidth * widths[i] / widths.Sum(), font.Height), XStringFormats.TopLeft);
-            x += pageWidth * widths[i] / widths.Sum();
+            graphics.DrawString(cells[i], font, XBrushes.Black, new XRect(x, y, widths[i], font.Height), XStringFormats.TopLeft);
+            x += widths[i];
         }
         return y + font.Height * LineHeight;
     }
