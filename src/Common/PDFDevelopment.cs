@@ -61,7 +61,8 @@ public class PDFDevelopment : ITextLetterBase
 
         XGraphics graphics = NewSheet(document, footer);
         double pageWidth = graphics.PageSize.Width - leftMargin - rightMargin;
-        double[] widths = shares.Select(share => pageWidth * share / shares.Sum()).ToArray();
+        double total = shares.Sum();
+        double[] widths = shares.Select(share => pageWidth * share / total).ToArray();
         double bottom = graphics.PageSize.Height - TopMargin - footerFont.Height * LineHeight;
         double y = TopMargin;
         if (File.Exists(logoPath))
