@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -40,7 +41,7 @@ namespace Highrise.Report.Tests
                 form[field.Groups[1].Value] = field.Groups[2].Value;
             }
 
-            // Posted back under a report whose file is missing: only the session can show Ledger_List.
+            // Posted back under another report: only the session can show Ledger_List.
             HttpResponseMessage reply = await browser.Client.PostAsync(Host.Page + "?FileName=CashBook&GUID=1", new FormUrlEncodedContent(form));
             string postback = await reply.Content.ReadAsStringAsync();
 
@@ -51,10 +52,19 @@ namespace Highrise.Report.Tests
         [Fact]
         public async Task MissingReportFileIsNamed()
         {
-            string html = await new Host().Get("FileName=CashBook&GUID=1");
+            string report = Path.Combine(Host.Root, "src", "Highrise_Report", "102", "Reports", "Rpt_CashBook.rpt");
+            File.Move(report, report + ".aside");
+            try
+            {
+                string html = await new Host().Get("FileName=CashBook&GUID=1");
 
-            Assert.Equal("Rpt_CashBook.rpt Not Found", Host.Message(html));
-            Assert.DoesNotContain("class=\"report\"", html);
+                Assert.Equal("Rpt_CashBook.rpt Not Found", Host.Message(html));
+                Assert.DoesNotContain("class=\"report\"", html);
+            }
+            finally
+            {
+                File.Move(report + ".aside", report);
+            }
         }
     }
 }
