@@ -50,6 +50,15 @@ namespace Highrise.Report.Tests
         }
 
         [Fact]
+        public async Task BrowsLedgerDatesComeFromTheirOwnParameters()
+        {
+            string html = await new Host().Get("FileName=BrowsLedger&GUID=1&CompanyNo=1&FromDate=2024-04-01&ToDate=2025-03-31");
+
+            Assert.Contains("<h3 class=\"report\">rpt_LedgerBrowse.rpt</h3>", html);
+            Assert.Contains("<tr><th>from_date</th><td>Date( 2024, 4, 1)</td></tr><tr><th>to_date</th><td>Date( 2025, 3, 31)</td></tr>", html);
+        }
+
+        [Fact]
         public async Task MissingReportFileIsNamed()
         {
             string report = Path.Combine(Host.Root, "src", "Highrise_Report", "102", "Reports", "Rpt_CashBook.rpt");
