@@ -1,6 +1,6 @@
 -- Stand-in for the reports database HighriseReports (SQL Server's, which can't be had here) on MariaDB:
--- small tables with sample rows, the two report procedures that the page's AccDefination and CostCenter
--- exports run, and the login that src/web.config uses. Run as root: mariadb < stubs/HighriseReports.sql
+-- small tables with sample rows, the report procedures that the page's AccDefination, CostCenter and
+-- SearchVoucher exports run, and the login that src/web.config uses. Run as root: mariadb < stubs/HighriseReports.sql
 DROP DATABASE IF EXISTS HighriseReports;
 CREATE DATABASE HighriseReports;
 USE HighriseReports;
@@ -25,6 +25,15 @@ CREATE TABLE Cost_Centre (
     Cost_Centre_Name VARCHAR(100) NOT NULL,
     Category_Type VARCHAR(20) NOT NULL,
     PRIMARY KEY (Company_No, Cost_Centre_No)
+);
+
+CREATE TABLE Voucher (
+    Company_No INT NOT NULL,
+    Voucher_No INT NOT NULL,
+    Voucher_Date DATE NOT NULL,
+    Narration VARCHAR(100) NOT NULL,
+    Amount DECIMAL(12, 2) NOT NULL,
+    PRIMARY KEY (Company_No, Voucher_No)
 );
 
 INSERT INTO Company VALUES (1, 'Highrise Builders Ltd'), (2, 'Skyline Interiors Pvt Ltd'), (3, 'Newtown Projects LLP');
@@ -59,6 +68,12 @@ INSERT INTO Cost_Centre VALUES
     (2, 1, 'Studio', 'Office'),
     (2, 2, 'Hotel Lobby Site', 'Site');
 
+INSERT INTO Voucher VALUES
+    (1, 1, '2024-04-05', 'Cement for Tower A', 250.00),
+    (1, 2, '2024-05-10', 'Site wages', 1200.00),
+    (1, 3, '2024-06-15', 'Courier charges', 75.00),
+    (1, 4, '2025-01-20', 'Scaffolding hire', 480.00);
+
 DELIMITER //
 
 -- The accounts of a company under an account tree: [0] page count, row count, logo and file name;
@@ -89,6 +104,24 @@ BEGIN
     SELECT cc.Cost_Centre_No, cc.Cost_Centre_Name, cc.Category_Type
         FROM Cost_Centre cc WHERE cc.Company_No = Company_No AND (CategoryType = '' OR cc.Category_Type = CategoryType)
         ORDER BY cc.Cost_Centre_No LIMIT Skip_Rows, Page_Size;
+END //
+
+-- The vouchers of a company dated From_Date to To_Date, of an amount From_Amount to To_Amount: the same
+-- three result sets.
+CREATE PROCEDURE SP_Acc_ExpRpt_SearchVoucher(IN PageIndex INT, IN Company_No VARCHAR(20), IN From_Date DATETIME,
+    IN To_Date DATETIME, IN From_Amount DECIMAL(12, 2), IN To_Amount DECIMAL(12, 2))
+BEGIN
+    DECLARE Page_Size INT DEFAULT 5;
+    DECLARE Skip_Rows INT DEFAULT (PageIndex - 1) * Page_Size;
+    SELECT CEIL(COUNT(*) / Page_Size) AS Total_Pages, COUNT(*) AS TotalRows, '' AS LogoFilePath, 'SearchVoucher_' AS ReportFileName
+        FROM Voucher v WHERE v.Company_No = Company_No AND v.Voucher_Date BETWEEN DATE(From_Date) AND DATE(To_Date)
+        AND v.Amount BETWEEN From_Amount AND To_Amount;
+    SELECT c.Company_Name AS Heading FROM Company c WHERE c.Company_No = Company_No
+    UNION ALL SELECT CONCAT('Vouchers of ', From_Amount, ' to ', To_Amount);
+    SELECT v.Voucher_No, DATE_FORMAT(v.Voucher_Date, '%d/%m/%Y') AS Voucher_Date, v.Narration, v.Amount
+        FROM Voucher v WHERE v.Company_No = Company_No AND v.Voucher_Date BETWEEN DATE(From_Date) AND DATE(To_Date)
+        AND v.Amount BETWEEN From_Amount AND To_Amount
+        ORDER BY v.Voucher_No LIMIT Skip_Rows, Page_Size;
 END //
 
 DELIMITER ;

@@ -121,8 +121,8 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@Chk_Dr", DrChkBox);
                 alParaval.Add("@Chk_Cr", CrChkBox);
-                alParaval.Add("@From_Amount", Conversion.Val(intTo));
-                alParaval.Add("@To_Amount", Conversion.Val(intFrm));
+                alParaval.Add("@From_Amount", Conversion.Val(intFrm));
+                alParaval.Add("@To_Amount", Conversion.Val(intTo));
                 alParaval.Add("@Voucher_Type_no", Vouchertype);
                 alParaval.Add("@Cheque_no", strCheque);
                 alParaval.Add("@Account_No", Accountsearch);

@@ -36,6 +36,22 @@ namespace Highrise.Report.Tests
         }
 
         [Fact]
+        public async Task SearchVoucherKeepsTheVouchersFromTheLowerToTheUpperAmount()
+        {
+            Host browser = new Host();
+            JObject response = JObject.Parse(Host.ScriptArgument(await browser.Get("FileName=SearchVoucher&ReportResult=1&GUID=1&Companyno=1&FromDate=2024-04-01&ToDate=2025-03-31&intFromAmt=100&intToAmt=500"), "ExportExcel"));
+
+            Assert.True((bool)response["IsSuccess"]);
+            using (XLWorkbook workbook = new XLWorkbook(new MemoryStream(await browser.Download((string)response["ExportExcelFileList"][0]["FileName"]))))
+            {
+                string[] narrations = workbook.Worksheet(1).CellsUsed().Select(cell => cell.GetString()).ToArray();
+                Assert.Contains("Cement for Tower A", narrations);
+                Assert.Contains("Scaffolding hire", narrations);
+                Assert.DoesNotContain("Site wages", narrations);
+            }
+        }
+
+        [Fact]
         public async Task CompanyWithoutRowsGivesNoRecord()
         {
             JObject response = JObject.Parse(Host.ScriptArgument(await new Host().Get("FileName=AccDefination&ReportResult=1&GUID=1&Companyno=3&TreeID=T1"), "ExportExcel"));

@@ -34,6 +34,19 @@ namespace Highrise.Report.Tests
             Assert.DoesNotContain("Cash in Hand", pageTwo);
         }
 
+        [Fact]
+        public async Task SearchVoucherPrintsTheVouchersFromTheLowerToTheUpperAmount()
+        {
+            Host browser = new Host();
+            JObject response = JObject.Parse(Host.ScriptArgument(await browser.Get("FileName=SearchVoucher&ReportResult=2&GUID=1&Companyno=1&FromDate=2024-04-01&ToDate=2025-03-31&intFromAmt=100&intToAmt=500"), "ShowPDFViwer"));
+
+            Assert.True((bool)response["IsSuccess"]);
+            string page = Host.PdfText(await browser.Download((string)response["PDFFileName"]));
+            Assert.Contains("Cement for Tower A", page);
+            Assert.Contains("Scaffolding hire", page);
+            Assert.DoesNotContain("Site wages", page);
+        }
+
         [Theory]
         [InlineData("FileName=AccDefination&ReportResult=2&GUID=1&Companyno=3&TreeID=T1", "No Records Found !!")]
         [InlineData("FileName=OPBal&ReportResult=2&GUID=1&Companyno=1", "SP_Acc_ExpRpt_OpeningBalance.xml Not Found")]

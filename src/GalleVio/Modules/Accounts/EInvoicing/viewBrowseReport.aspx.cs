@@ -122,8 +122,8 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
                 ParameterCollection.Add("SPName", Catalog.HighriseReports + "..SP_Acc_ExpRpt_SearchVoucher");
                 string showDr = objURLMsg.GetParam("ShowDr", 0).ToString();
                 string showCr = objURLMsg.GetParam("ShowCr", 0).ToString();
-                string Fromamount = objURLMsg.GetParam("intToAmt", "");
-                string Toamount = objURLMsg.GetParam("intFromAmt", "");
+                string Fromamount = objURLMsg.GetParam("intFromAmt", "");
+                string Toamount = objURLMsg.GetParam("intToAmt", "");
                 string narration = objURLMsg.GetParam("Narration", "").ToString();
                 int chktrantype = objURLMsg.GetParam("VoucherType", 0);
                 string chequenumber = objURLMsg.GetParam("intCheque", "").ToString();
