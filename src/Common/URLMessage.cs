@@ -5,7 +5,13 @@ using System.Web;
 /// </summary>
 public class URLMessage
 {
-    public static string _QueryStringValue;
+    // Kept in the user's session, not shared by all users: the page method PDfDownload, a request of its own,
+    // reads the query string of the page that printed page 1.
+    public static string _QueryStringValue
+    {
+        get { return (string)HttpContext.Current.Session["URLMessage._QueryStringValue"]; }
+        set { HttpContext.Current.Session["URLMessage._QueryStringValue"] = value; }
+    }
 
     public string GetParam(string name, string defaultValue)
     {

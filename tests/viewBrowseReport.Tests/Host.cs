@@ -7,7 +7,7 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
-// The page's jobs share its temp folders and the query string of the last request: one at a time.
+// The page's jobs share its temp folders: one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Highrise.Report.Tests

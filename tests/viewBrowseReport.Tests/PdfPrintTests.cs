@@ -24,6 +24,9 @@ namespace Highrise.Report.Tests
             Assert.DoesNotContain("Staff Advances", pageOne);
             Assert.Contains("Page 1 of 3", pageOne);
 
+            // Another user prints another report meanwhile: this user's page 2 is still of this user's report.
+            await new Host().Get("FileName=CostCenter&ReportResult=2&GUID=1&Companyno=1&CategoryId=Site&UserName=u&HostName=h");
+
             HttpResponseMessage reply = await browser.Client.PostAsync(Host.Page + "/PDfDownload", new StringContent("{\"PageIndex\":\"2\"}", Encoding.UTF8, "application/json"));
             JObject second = (JObject)JObject.Parse(await reply.Content.ReadAsStringAsync())["d"];
 
