@@ -77,8 +77,8 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             objRptDoc.Load(fileName);
 
-            objRptDoc.DataDefinition.FormulaFields["ACPayee"].Text = "'" + objURL.GetParam("accountPayee", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["PartyName"].Text = "'" + objURL.GetParam("PartyName", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["ACPayee"].Text = "'" + objURL.GetParam("accountPayee", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["PartyName"].Text = "'" + objURL.GetParam("PartyName", "").ToString().Replace("'", "''") + "'";
             objRptDoc.DataDefinition.FormulaFields["ChkAmt"].Text = Conversions.ToString(Math.Abs(Convert.ToDecimal(objURL.GetParam("chequeAmt", ""))));
             if (Operators.CompareString(objURL.GetParam("Cheque_Date", "").ToString(), "", false) != 0)
             {
@@ -102,7 +102,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
             }
             objRptDoc.Load(fileName);
-            objRptDoc.DataDefinition.FormulaFields["Company_Name"].Text = "'" + Session["CompanyName"].ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["Company_Name"].Text = "'" + Session["CompanyName"].ToString().Replace("'", "''") + "'";
             objRptDoc.DataDefinition.FormulaFields["Heading"].Text = "'Balance Confirmation Letter'";
             _fromDate = Request.QueryString["FromDate"];
             _toDate = Request.QueryString["ToDate"];
@@ -135,13 +135,13 @@ public partial class viewBrowseReport : System.Web.UI.Page
 
             objRptDoc.Load(fileName);
 
-            objRptDoc.DataDefinition.FormulaFields["CompanyNM"].Text = "'" + objURL.GetParam("CompanyNM", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["AccYear"].Text = "'" + objURL.GetParam("AccYearDesc", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "'" + objURL.GetParam("FromDate", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "'" + objURL.GetParam("ToDate", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["CompanyNM"].Text = "'" + objURL.GetParam("CompanyNM", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["AccYear"].Text = "'" + objURL.GetParam("AccYearDesc", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "'" + objURL.GetParam("FromDate", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "'" + objURL.GetParam("ToDate", "").ToString().Replace("'", "''") + "'";
             SbSelectionFormula = new StringBuilder();
-            SbSelectionFormula.Append("{Rpt_Temp.UserName}='" + objURL.GetParam("UserName", "").ToString() + "' ");
-            SbSelectionFormula.Append(" and {Rpt_Temp.HostName}='" + objURL.GetParam("HostName", "").ToString() + "' ");
+            SbSelectionFormula.Append("{Rpt_Temp.UserName}='" + objURL.GetParam("UserName", "").ToString().Replace("'", "''") + "' ");
+            SbSelectionFormula.Append(" and {Rpt_Temp.HostName}='" + objURL.GetParam("HostName", "").ToString().Replace("'", "''") + "' ");
             SbSelectionFormula.Append(" and {Rpt_Temp.ReportName}='Mark_Payment' ");
             objRptDoc.RecordSelectionFormula = SbSelectionFormula.ToString();
 
@@ -171,11 +171,11 @@ public partial class viewBrowseReport : System.Web.UI.Page
 
             objRptDoc.Load(fileName);
 
-            objRptDoc.DataDefinition.FormulaFields["CompanyNM"].Text = "'" + objURL.GetParam("CompanyNM", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["AccYear"].Text = "'" + objURL.GetParam("AccYearDesc", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["CompanyNM"].Text = "'" + objURL.GetParam("CompanyNM", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["AccYear"].Text = "'" + objURL.GetParam("AccYearDesc", "").ToString().Replace("'", "''") + "'";
             SbSelectionFormula = new StringBuilder();
-            SbSelectionFormula.Append("{Rpt_Temp.UserName}='" + objURL.GetParam("UserName", "").ToString() + "' ");
-            SbSelectionFormula.Append(" and {Rpt_Temp.HostName}='" + objURL.GetParam("HostName", "").ToString() + "' ");
+            SbSelectionFormula.Append("{Rpt_Temp.UserName}='" + objURL.GetParam("UserName", "").ToString().Replace("'", "''") + "' ");
+            SbSelectionFormula.Append(" and {Rpt_Temp.HostName}='" + objURL.GetParam("HostName", "").ToString().Replace("'", "''") + "' ");
             SbSelectionFormula.Append(" and {Rpt_Temp.ReportName}='Payment_Voucher' ");
             objRptDoc.RecordSelectionFormula = SbSelectionFormula.ToString();
 
@@ -246,10 +246,10 @@ public partial class viewBrowseReport : System.Web.UI.Page
             m_strFrmDt = objURL.GetParam("From", "").ToString();
             m_strToDt = objURL.GetParam("To", "").ToString();
 
-            objRptDoc.DataDefinition.FormulaFields["From"].Text = "'" + objURL.GetParam("FromDate", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["To"].Text = "'" + objURL.GetParam("ToDate", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["CompNM"].Text = "'" + objURL.GetParam("Company_Name", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["AcNM"].Text = "'" + objURL.GetParam("Account_Name", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["From"].Text = "'" + objURL.GetParam("FromDate", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["To"].Text = "'" + objURL.GetParam("ToDate", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["CompNM"].Text = "'" + objURL.GetParam("Company_Name", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["AcNM"].Text = "'" + objURL.GetParam("Account_Name", "").ToString().Replace("'", "''") + "'";
 
             paramFields = new CrystalDecisions.Shared.ParameterFields();
             paramField = new CrystalDecisions.Shared.ParameterField();
@@ -287,12 +287,12 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
             }
             objRptDoc.Load(fileName);
-            objRptDoc.DataDefinition.FormulaFields["Account"].Text = "'" + objURL.GetParam("AccountNo", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["InterestRate"].Text = "'" + objURL.GetParam("InterestRate", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + objURL.GetParam("FromDate", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["Account"].Text = "'" + objURL.GetParam("AccountNo", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["InterestRate"].Text = "'" + objURL.GetParam("InterestRate", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + objURL.GetParam("FromDate", "").ToString().Replace("'", "''") + "'";
             SbSelectionFormula = new StringBuilder();
-            SbSelectionFormula.Append("{Interest.login_Name}='" + objURL.GetParam("login_Name", "").ToString() + "'");
-            SbSelectionFormula.Append("and {Interest.Comp_Name}='" + objURL.GetParam("Comp_Name", "").ToString() + "'");
+            SbSelectionFormula.Append("{Interest.login_Name}='" + objURL.GetParam("login_Name", "").ToString().Replace("'", "''") + "'");
+            SbSelectionFormula.Append("and {Interest.Comp_Name}='" + objURL.GetParam("Comp_Name", "").ToString().Replace("'", "''") + "'");
 
             selectionFormula = "";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
@@ -366,7 +366,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 objRptDoc.DataDefinition.FormulaFields["SingleLedger"].Text = objURL.GetParam("rowCount", "").ToString();
             }
 
-            objRptDoc.DataDefinition.FormulaFields["CC_TID"].Text = "'" + objURL.GetParam("CCTID", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["CC_TID"].Text = "'" + objURL.GetParam("CCTID", "").ToString().Replace("'", "''") + "'";
             objRptDoc.DataDefinition.FormulaFields["ShowNarration"].Text = objURL.GetParam("ShowDetails", 0).ToString();
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -383,7 +383,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
             }
             objRptDoc.Load(fileName);
-            objRptDoc.DataDefinition.FormulaFields["Company_Name"].Text = "'" + objURL.GetParam("CompanyName", "").ToString().Trim() + "'";
+            objRptDoc.DataDefinition.FormulaFields["Company_Name"].Text = "'" + objURL.GetParam("CompanyName", "").ToString().Trim().Replace("'", "''") + "'";
             objRptDoc.DataDefinition.FormulaFields["Heading"].Text = objURL.GetParam("HeaderText", "").ToString();
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -443,7 +443,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, _Fromdt)) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, _Fromdt)) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, _Fromdt)) + ")";
             objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, _ToDt)) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, _ToDt)) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, _ToDt)) + ")";
 
-            objRptDoc.DataDefinition.FormulaFields["Type"].Text = "'" + objURL.GetParam("Type", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["Type"].Text = "'" + objURL.GetParam("Type", "").ToString().Replace("'", "''") + "'";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = selectionFormula;
@@ -490,7 +490,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             string ToDate = objURL.GetParam("ToDate", "").ToString();
             objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(FromDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(FromDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(FromDate))) + ")";
             objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(ToDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(ToDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(ToDate))) + ")";
-            objRptDoc.DataDefinition.FormulaFields["ShowNarration"].Text = "'" + objURL.GetParam("ShowNarration", "0").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["ShowNarration"].Text = "'" + objURL.GetParam("ShowNarration", "0").ToString().Replace("'", "''") + "'";
             paramFields = new CrystalDecisions.Shared.ParameterFields();
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
@@ -777,7 +777,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.Load(fileName);
             objRptDoc.DataDefinition.FormulaFields["fromdate"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(From))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(From))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(From))) + ")";
             objRptDoc.DataDefinition.FormulaFields["todate"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(To))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(To))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(To))) + ")";
-            objRptDoc.DataDefinition.FormulaFields["AccountName"].Text = "'" + objURL.GetParam("db", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["AccountName"].Text = "'" + objURL.GetParam("db", "").ToString().Replace("'", "''") + "'";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = selectionFormula;
@@ -825,7 +825,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_MonthView_ver4.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
-            lblrepotName.Text = "Ledger_Browse_MonthView_ver4.rpt";
+            lblrepotName.Text = "Ledger_Browse_ver4.rpt";
             if (!System.IO.File.Exists(fileName))
             {
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
@@ -1010,7 +1010,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             objRptDoc.Load(fileName);
             string YM = objURL.GetParam("Heading", "").ToString();
-            objRptDoc.DataDefinition.FormulaFields["Month_Year"].Text = "'" + YM + "'";
+            objRptDoc.DataDefinition.FormulaFields["Month_Year"].Text = "'" + YM.Replace("'", "''") + "'";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = selectionFormula;
@@ -1028,8 +1028,8 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
             }
             objRptDoc.Load(fileName);
-            objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate + "'";
-            objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate + "'";
+            objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + FromDate.Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + ToDate.Replace("'", "''") + "'";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = selectionFormula;
@@ -1048,8 +1048,8 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
             }
             objRptDoc.Load(fileName);
-            objRptDoc.DataDefinition.FormulaFields["from"].Text = "'" + FromDate + "'";
-            objRptDoc.DataDefinition.FormulaFields["To"].Text = "'" + ToDate + "'";
+            objRptDoc.DataDefinition.FormulaFields["from"].Text = "'" + FromDate.Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["To"].Text = "'" + ToDate.Replace("'", "''") + "'";
             objRptDoc.DataDefinition.FormulaFields["ShowDetails"].Text = Conversions.ToString(0);
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -1215,7 +1215,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
 
             _Head = objURL.GetParam("Heading", "").ToString();
             objRptDoc.DataDefinition.FormulaFields["Company_Name"].Text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("'", Session["CompanyName"]), "'"));
-            objRptDoc.DataDefinition.FormulaFields["Group_Name"].Text = "'" + _Head + "'";
+            objRptDoc.DataDefinition.FormulaFields["Group_Name"].Text = "'" + _Head.Replace("'", "''") + "'";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = selectionFormula;
@@ -1746,8 +1746,8 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramFields.Add(paramField);
             CRReport.ParameterFieldInfo = paramFields;
             sqlBuff = new StringBuilder();
-            sqlBuff.Append("{Rpt_Temp.UserName}='" + objURL.GetParam("UserName", "").ToString() + "' ");
-            sqlBuff.Append(" and {Rpt_Temp.HostName}='" + objURL.GetParam("HostName", "").ToString() + "' ");
+            sqlBuff.Append("{Rpt_Temp.UserName}='" + objURL.GetParam("UserName", "").ToString().Replace("'", "''") + "' ");
+            sqlBuff.Append(" and {Rpt_Temp.HostName}='" + objURL.GetParam("HostName", "").ToString().Replace("'", "''") + "' ");
             sqlBuff.Append(" and {Rpt_Temp.ReportName}='Stock'");
             sqlBuff.Append(" and {Rpt_Temp.GUID} = " + Conversions.ToString(objURL.GetParam("GUID", 0)));
             if (Operators.CompareString(objURL.GetParam("Showall", "").ToString(), "0", false) == 0)
@@ -1993,7 +1993,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             if (Operators.CompareString(FormName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2021,7 +2021,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             if (Operators.CompareString(FormName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2048,7 +2048,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             if (Operators.CompareString(FormName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2075,7 +2075,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             if (Operators.CompareString(FormName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2102,7 +2102,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             if (Operators.CompareString(FormName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2129,7 +2129,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             if (Operators.CompareString(FormName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2148,7 +2148,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.Load(fileName);
             _fromDate = objURL.GetParam("FromDate", "").ToString();
             _toDate = objURL.GetParam("ToDate", "").ToString();
-            objRptDoc.DataDefinition.FormulaFields["BankNm"].Text = "'" + objURL.GetParam("bankAccountName", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["BankNm"].Text = "'" + objURL.GetParam("bankAccountName", "").ToString().Replace("'", "''") + "'";
             objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(_fromDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(_fromDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(_fromDate))) + ")";
             objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(_toDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(_toDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(_toDate))) + ")";
 
@@ -2180,7 +2180,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.Load(fileName);
             strFromDt = objURL.GetParam("FromDate", "").ToString();
             strToDt = objURL.GetParam("ToDate", "").ToString();
-            objRptDoc.DataDefinition.FormulaFields["BankNm"].Text = "'" + objURL.GetParam("bankAccountName", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["BankNm"].Text = "'" + objURL.GetParam("bankAccountName", "").ToString().Replace("'", "''") + "'";
             objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(strFromDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(strFromDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(strFromDt))) + ")";
             objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(strToDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(strToDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(strToDt))) + ")";
 
@@ -2237,7 +2237,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.Load(fileName);
             objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "'" + Strings.Format(objURL.GetParam("From_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "'" + Strings.Format(objURL.GetParam("To_Date", "").ToString(), "short date") + "'";
-            objRptDoc.DataDefinition.FormulaFields["Banknm"].Text = "'" + objURL.GetParam("bankAccountName", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["Banknm"].Text = "'" + objURL.GetParam("bankAccountName", "").ToString().Replace("'", "''") + "'";
             BrowseDetL = objURL.GetParam("sbSelectionFormula", "").ToString();
             BrowseDetL = BrowseDetL.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = BrowseDetL;
@@ -2378,9 +2378,9 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
             }
             objRptDoc.Load(fileName);
-            objRptDoc.DataDefinition.FormulaFields["Title"].Text = "'" + objURL.GetParam("Title", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["CompanyName"].Text = "'" + objURL.GetParam("CompanyName", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["BankName"].Text = "'" + objURL.GetParam("Bank", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["Title"].Text = "'" + objURL.GetParam("Title", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["CompanyName"].Text = "'" + objURL.GetParam("CompanyName", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["BankName"].Text = "'" + objURL.GetParam("Bank", "").ToString().Replace("'", "''") + "'";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = selectionFormula;
@@ -2487,8 +2487,8 @@ public partial class viewBrowseReport : System.Web.UI.Page
             CRReport.ParameterFieldInfo = paramFields;
             objRptDoc.DataDefinition.FormulaFields["from_date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(FromDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(FromDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(FromDate))) + ")";
             objRptDoc.DataDefinition.FormulaFields["to_date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(ToDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(ToDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(ToDate))) + ")";
-            objRptDoc.DataDefinition.FormulaFields["AccountName"].Text = "'" + objURL.GetParam("AccountName", "").ToString() + "'";
-            objRptDoc.DataDefinition.FormulaFields["CostCenttreName"].Text = "'" + objURL.GetParam("CostCenttreName", "").ToString() + "'";
+            objRptDoc.DataDefinition.FormulaFields["AccountName"].Text = "'" + objURL.GetParam("AccountName", "").ToString().Replace("'", "''") + "'";
+            objRptDoc.DataDefinition.FormulaFields["CostCenttreName"].Text = "'" + objURL.GetParam("CostCenttreName", "").ToString().Replace("'", "''") + "'";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = selectionFormula;

@@ -58,6 +58,14 @@ namespace Highrise.Report.Tests
             Assert.Contains("<tr><th>from_date</th><td>Date( 2024, 4, 1)</td></tr><tr><th>to_date</th><td>Date( 2025, 3, 31)</td></tr>", html);
         }
 
+        [Theory]
+        [InlineData("FileName=Printer&GUID=1&Bank=HDFC&chequeAmt=1500&PartyName=O%27Brien%20%26%20Sons", "<tr><th>PartyName</th><td>&#39;O&#39;&#39;Brien &amp; Sons&#39;</td></tr>")]
+        [InlineData("FileName=Mark_Payment&GUID=1&UserName=O%27Neil&HostName=PC1", "<p class=\"selection\">{Rpt_Temp.UserName}=&#39;O&#39;&#39;Neil&#39;  and {Rpt_Temp.HostName}=&#39;PC1&#39; ")]
+        public async Task QuotesInValuesStayInsideTheirFormulaStrings(string query, string shown)
+        {
+            Assert.Contains(shown, await new Host().Get(query));
+        }
+
         [Fact]
         public async Task MissingReportFileIsNamed()
         {

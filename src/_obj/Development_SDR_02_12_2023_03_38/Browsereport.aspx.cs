@@ -61,7 +61,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
 
     private void viewBrowseReport_Init(object sender, EventArgs e)
     {
-        ViewState["Querystring"] = Request.QueryString.ToString();
+        ViewState["Querystring"] = Request.Url.Query.TrimStart('?');
         URLMessage._QueryStringValue = Convert.ToString(ViewState["Querystring"]);
         lblMessage.Visible = false;
         CRReport.Visible = true;
