@@ -52,9 +52,11 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 _filename = (_objXMLReportProperties.ReportTitle + "_" + HttpContext.Current.Session["BrowserFingerPrintKey"] + "_" + DateTime.Now.Ticks.ToString() +  "_" + PageIndex + ".pdf").ToString();
 
                 _FileName = (HostingEnvironment.ApplicationPhysicalPath + "Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename).ToString();
-                System.IO.FileStream _FileStream = new System.IO.FileStream(_FileName, System.IO.FileMode.Create);
-                _FileStream.Write(((ITextLetterBase)pdfObj).DocumentBytes, 0, ((ITextLetterBase)pdfObj).DocumentBytes.Length);
-                _FileStream.Close();
+                using (System.IO.FileStream _FileStream = new System.IO.FileStream(_FileName, System.IO.FileMode.Create))
+                {
+                    _FileStream.Write(((ITextLetterBase)pdfObj).DocumentBytes, 0, ((ITextLetterBase)pdfObj).DocumentBytes.Length);
+                    _FileStream.Close();
+                }
                 oResponse.IsSuccess = true;
                 oResponse.PDFFileName = "\\Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename;
                 oResponse.TottalFileCount = System.Convert.ToInt32(_ds.Tables[0].Rows[0]["Total_Pages"].ToString());

@@ -31,8 +31,13 @@ namespace Microsoft.Web.Administration
         }
     }
 
-    public class ServerManager
+    public class ServerManager : System.IDisposable
     {
         public ApplicationPoolCollection ApplicationPools { get; } = new ApplicationPoolCollection();
+
+        // Holds no configuration handles here.
+        public void Dispose()
+        {
+        }
     }
 }

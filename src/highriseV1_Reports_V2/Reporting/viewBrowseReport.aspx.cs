@@ -130,14 +130,16 @@ public partial class viewBrowseReport : System.Web.UI.Page
     public static void RecycleAppPool()
     {
         // attempt to recycle app pool
-        var serverManager = new Microsoft.Web.Administration.ServerManager();
-        var appPool = serverManager.ApplicationPools[System.Configuration.ConfigurationManager.AppSettings["ReportingApplicationPool"]];
-        if (appPool != null)
+        using (var serverManager = new Microsoft.Web.Administration.ServerManager())
         {
-            if (appPool.State == Microsoft.Web.Administration.ObjectState.Stopped)
-                appPool.Start();
-            else
-                appPool.Recycle();
+            var appPool = serverManager.ApplicationPools[System.Configuration.ConfigurationManager.AppSettings["ReportingApplicationPool"]];
+            if (appPool != null)
+            {
+                if (appPool.State == Microsoft.Web.Administration.ObjectState.Stopped)
+                    appPool.Start();
+                else
+                    appPool.Recycle();
+            }
         }
     }
 
