@@ -514,6 +514,7 @@ case "PaymentReceipt":
                 alParaval.Add("@CCTID", strcctid);
                 alParaval.Add("@Consider_Date", considerdateBillPay);
                 alParaval.Add("@AmtLess", amtlessthanBillPay);
+                alParaval.Add("@AmtMorethan", AmtMorethanBillPay);
                 break;
             case "inc_exp_ccwis":
                 alParaval.Add("SPName", "HighriseReports..SP_Acc_ExpRpt_IncomeExpense_Summary");
