@@ -55,7 +55,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 using (System.IO.FileStream _FileStream = new System.IO.FileStream(_FileName, System.IO.FileMode.Create))
                 {
                     _FileStream.Write(((ITextLetterBase)pdfObj).DocumentBytes, 0, ((ITextLetterBase)pdfObj).DocumentBytes.Length);
-                    _FileStream.Close();
                 }
                 oResponse.IsSuccess = true;
                 oResponse.PDFFileName = "\\Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename;
