@@ -792,7 +792,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_ver4.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
-            lblrepotName.Text = "Ledger_Browse_MonthView_ver4.rpt";
+            lblrepotName.Text = "Ledger_Browse_ver4.rpt";
             if (!System.IO.File.Exists(fileName))
             {
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
@@ -867,7 +867,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_ver4.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
-            lblrepotName.Text = "Ledger_Browse_MonthView_ver4.rpt";
+            lblrepotName.Text = "Ledger_Browse_ver4.rpt";
             if (!System.IO.File.Exists(fileName))
             {
                 throw new System.IO.IOException(lblrepotName.Text + " Not Found");
