@@ -26,9 +26,9 @@ public partial class viewBrowseReport : System.Web.UI.Page
         List<ExportExcelFileList> exportExcelFileList = new List<ExportExcelFileList>();
         Logger objlogger = Logger.GetInstance;
         ReportExportBL objReportExportBL = new ReportExportBL();
-        DataSet dsReports = new DataSet();
-        ExportExcelResponse exportExcelResposne = new ExportExcelResponse();
-        string logoFilePath = "";
+        DataSet dsReports;
+        ExportExcelResponse exportExcelResponse = new ExportExcelResponse();
+        string logoFilePath;
         try
         {
             dsReports = objReportExportBL.ExportExcelReport(paramsDictionary);
@@ -37,7 +37,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 int iTotalPages = Convert.ToInt32(dsReports.Tables[0].Rows[0]["Total_Pages"].ToString());
                 ExportExcelFileList excelFileList = new ExportExcelFileList();
 
-                ArrayList result = new ArrayList(); ;
+                ArrayList result;
                 string currentTimeStamp = DateTime.Now.Ticks.ToString();
                 if (iTotalPages == 1)
                 {
@@ -72,7 +72,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
                     {
                         excelFileList = new ExportExcelFileList();
                         paramsDictionary["@PageIndex"] = (j + 1);
-                        dsReports = new DataSet();
                         dsReports = objReportExportBL.ExportExcelReport(paramsDictionary);
                         if (dsReports.Tables[0].Rows[0]["LogoFilePath"].ToString().Trim() == "")
                         {
@@ -105,27 +104,27 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 }
                 if (success)
                 {
-                    exportExcelResposne.IsSuccess = true;
-                    exportExcelResposne.ExportExcelFileList = exportExcelFileList;
+                    exportExcelResponse.IsSuccess = true;
+                    exportExcelResponse.ExportExcelFileList = exportExcelFileList;
                 }
                 else
                 {
-                    exportExcelResposne.IsSuccess = false;
+                    exportExcelResponse.IsSuccess = false;
                 }
             }
             else
             {
-                exportExcelResposne.ClientMessage = "No Record";
-                exportExcelResposne.IsSuccess = false;
+                exportExcelResponse.ClientMessage = "No Record";
+                exportExcelResponse.IsSuccess = false;
             }
         }
         catch (Exception ex)
         {
             objlogger.WriteToFile(ex.Message);
-            exportExcelResposne.ClientMessage = ex.Message;
-            exportExcelResposne.IsSuccess = false;
+            exportExcelResponse.ClientMessage = ex.Message;
+            exportExcelResponse.IsSuccess = false;
         }
-        ScriptManager.RegisterStartupScript(this, this.GetType(), "ajax", "ExportExcel(" + JsonConvert.SerializeObject(exportExcelResposne) + ");", true);
+        ScriptManager.RegisterStartupScript(this, this.GetType(), "ajax", "ExportExcel(" + JsonConvert.SerializeObject(exportExcelResponse) + ");", true);
     }
     public static void RecycleAppPool()
     {

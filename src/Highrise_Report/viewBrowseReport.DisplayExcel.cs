@@ -13,7 +13,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
         URLMessage objURL;
         string finyear;
         int BranchID;
-        string ReportId, Companyno, Filename, strcctid, FromPeriodID, ToPeriodID, UserName, HostName, Fromdate, GUID;
+        string ReportId, Companyno, Filename, strcctid, UserName, HostName, Fromdate, GUID;
         string Todate;
         System.Collections.Specialized.ListDictionary alParaval;
         alParaval = new System.Collections.Specialized.ListDictionary();
@@ -24,10 +24,8 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
         GUID = objURL.GetParam("GUID", "").ToString();
         Companyno = objURL.GetParam("Companyno", "").ToString();
         finyear = objURL.GetParam("AccYear", "").ToString();
-        UserName = objURL.GetParam("UserId", "").ToString();
-        string TokenID, TokenName;
         int UL_Id;
-        TokenName = objURL.GetParam("UserName", "").ToString();
+        UserName = objURL.GetParam("UserName", "").ToString();
         HostName = objURL.GetParam("HostName", "").ToString();
         Fromdate = objURL.GetParam("FromDate", "").ToString();
         Todate = objURL.GetParam("ToDate", "").ToString();
@@ -51,7 +49,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 CategoryID = objURL.GetParam("CategoryId", "").ToString();
                 alParaval.Add("SPName", Catalog.HighriseReports + "..SP_Acc_ExpRpt_CostCentreList");
                 alParaval.Add("@Company_No", Companyno);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 alParaval.Add("@ReportName", Filename);
                 alParaval.Add("@CategoryType", CategoryID);
@@ -65,7 +63,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 alParaval.Add("SPName", "HighriseReports..SP_Acc_ExpRpt_OpeningBalance");
                 alParaval.Add("@Company_No", Companyno);
                 alParaval.Add("@Acc_Year", finyear);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 alParaval.Add("@Show_All", ShowAll);
                 alParaval.Add("@Show_Detail", ShowDetails);
@@ -80,7 +78,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 alParaval.Add("@Company_No", Companyno);
                 alParaval.Add("@Acc_year", finyear);
                 alParaval.Add("@ReportName", Filename);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 alParaval.Add("@Show_All", ShowallStock);
                 alParaval.Add("@Show_Details", ShowDetailsStock);
@@ -93,7 +91,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 alParaval.Add("@Company_No", Companyno);
                 alParaval.Add("@Bank_Acount_No", BankAccountNo);
                 alParaval.Add("@Report_Title", ReportdTitle);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 alParaval.Add("@Report_Name", Filename);
                 break;
@@ -101,7 +99,6 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 alParaval.Add("SPName", Catalog.HighriseReports + "..SP_Acc_ExpRpt_SearchVoucher");
                 string CrChkBox, DrChkBox, intTo, intFrm, strBillNo, Particulars, strCheque;
                 int Accountsearch, WithDetails, Vourchestatus, Vouchertype;
-                string BankAccountNosearch;
                 DrChkBox = objURL.GetParam("ShowDr", 0).ToString();
                 CrChkBox = objURL.GetParam("ShowCr", 0).ToString();
                 intTo = objURL.GetParam("intToAmt", "");
@@ -113,7 +110,6 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 strBillNo = objURL.GetParam("BillNo", "");
                 WithDetails = objURL.GetParam("WithDetails", 0);
                 Vourchestatus = objURL.GetParam("Vourchestatus", 0);
-                BankAccountNosearch = objURL.GetParam("BankAccountNo", "").ToString();
                 //optional paramters
                 alParaval.Add("@Company_No", Companyno);
                 alParaval.Add("@Acc_Year ", finyear);
@@ -174,7 +170,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
             case "TCS Deduction":
             case "TCS Payment":
             case "TCS OutStanding":
- string PartyHeadId, TDSAccountID, filter;
+ string PartyHeadId, TDSAccountID;
 
                 PartyHeadId = objURL.GetParam("PartyID", 0).ToString();
                 TDSAccountID = objURL.GetParam("AccID", 0).ToString();
@@ -210,7 +206,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 }
                 alParaval.Add("@Company_No", Companyno);
                 alParaval.Add("@Acc_Year", finyear);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "Payment_Voucher":
@@ -224,7 +220,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 }
                 alParaval.Add("@Company_No", Companyno);
                 alParaval.Add("@Acc_Year", finyear);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "LedgerBrowse":
@@ -241,7 +237,7 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 alParaval.Add("@Show_Narration", NarrationCompare);
                 alParaval.Add("@Show_Detail", ShowDetailbrowse);
                 alParaval.Add("@Cost_Centre_No", 0);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "CashBook":
@@ -272,7 +268,7 @@ case "PaymentReceipt":
                 alParaval.Add("@CCTID", strcctid);
                 alParaval.Add("@Branch_id", BranchID);
                 alParaval.Add("@UL_Id", UL_Id);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 alParaval.Add("@Show_Detail", 0);
                 break;
@@ -318,7 +314,7 @@ case "PaymentReceipt":
                 alParaval.Add("@From_Date", Convert.ToDateTime(Fromdate));
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@CCTID", strcctid);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "DayBook":
@@ -331,7 +327,7 @@ case "PaymentReceipt":
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@CCTID", strcctid);
                 alParaval.Add("@Voucher_Type", VoucherType);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "RPT_ACCOUNTS_LEDGER":
@@ -356,7 +352,7 @@ case "PaymentReceipt":
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@CCTID", strcctid);
                 alParaval.Add("@UL_Id", UL_Id);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 alParaval.Add("@Show_Detail", ShowDetail);
                 break;
@@ -381,7 +377,7 @@ case "PaymentReceipt":
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@CCTID", strcctid);
                 alParaval.Add("@UL_Id", UL_Id);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 
                 break;
@@ -399,7 +395,7 @@ case "PaymentReceipt":
                 alParaval.Add("@Acc_Cat_Type_Id", acc_cat_type_id);
                 alParaval.Add("@Acc_Cat_Ids", CategoryIds);
                 alParaval.Add("@UL_Id", UL_Id);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "WOAging":
@@ -523,7 +519,7 @@ case "PaymentReceipt":
                 alParaval.Add("@From_Date", Convert.ToDateTime(Fromdate));
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@CCTID", strcctid);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "interexternalAudit":
@@ -542,7 +538,7 @@ case "PaymentReceipt":
                 {
                     alParaval.Add("@Audit_Type", 2);
                 }
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "AuditTrailBrowse":
@@ -550,7 +546,7 @@ case "PaymentReceipt":
                 alParaval.Add("@Company_No", Companyno);
                 alParaval.Add("@From_Date", Convert.ToDateTime(Fromdate));
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "AccountLedger":
@@ -560,7 +556,7 @@ case "PaymentReceipt":
                 alParaval.Add("@From_Date", Convert.ToDateTime(Fromdate));
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@Cost_Centre_No", 0);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 alParaval.Add("@SingleDrCr", objURL.GetParam("SingleDrCr", 0));
                 break;
@@ -574,7 +570,7 @@ case "PaymentReceipt":
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@Account_No", Account_No);
                 alParaval.Add("@Cost_Centre_No", 0);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "LedgerBrowseDaily":
@@ -587,7 +583,7 @@ case "PaymentReceipt":
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@Account_No", AccNoDaily);
                 alParaval.Add("@Cost_Centre_No", 0);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "GlobalLedgerBrowse":
@@ -599,12 +595,12 @@ case "PaymentReceipt":
                 alParaval.Add("@From_Date", Convert.ToDateTime(Fromdate));
                 alParaval.Add("@To_Date", Convert.ToDateTime(Todate));
                 alParaval.Add("@Account_Name", AccName);
-                alParaval.Add("@UserName", TokenName);
+                alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 break;
             case "GSTVoucherBrowse":
                 string Gststatus, GSTAcno, AmountSign, VoucherType1, voucherStatus;
-                string TransType, PortalStatus, StateId, PartyAccount, ChargesType, Supplytype, SupplyItemType, Statename, GstDetail;
+                string TransType, PortalStatus, StateId, PartyAccount, ChargesType, Supplytype, SupplyItemType, GstDetail;
                 string FixedGroupNo;
                 int PartyStatus;
                 Gststatus = objURL.GetParam("GSTConfigStatus", "");
@@ -619,7 +615,6 @@ case "PaymentReceipt":
                 ChargesType = objURL.GetParam("ChargeType", "");
                 Supplytype = objURL.GetParam("SupplyType", "");
                 SupplyItemType = objURL.GetParam("SupplyItemType", "");
-                Statename = objURL.GetParam("StateGSTINName", "");
                 GstDetail = objURL.GetParam("GSTDetail", "");
                 FixedGroupNo = objURL.GetParam("FixedGroupno", "");
                 PartyStatus = objURL.GetParam("PartyStatus", 0);
@@ -633,7 +628,7 @@ case "PaymentReceipt":
                 alParaval.Add("@Amount_Sign", AmountSign);
                 alParaval.Add("@Transaction_Type", TransType);
                 alParaval.Add("@Voucher_Posting_Status", voucherStatus);
-                alParaval.Add("@User_Name", TokenName);
+                alParaval.Add("@User_Name", UserName);
                 alParaval.Add("@Portal_Status", PortalStatus);
                 alParaval.Add("@State_Id", StateId);
                 alParaval.Add("@Party_Account_no", PartyAccount);

@@ -26,9 +26,8 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
         string AccYear, CompNo, FromDate, ToDate, CCTID, TransactionID;
         string xmlString = "";
         ExportExcelResponse response;
-        string RqReportFileName = "";
+        string RqReportFileName;
         string xmlfinalpath;
-        CompNo = ""; AccYear = "";
         ListDictionary ParameterCollection = new ListDictionary();
 
         objURLMsg = new URLMessage();
@@ -37,7 +36,6 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
         TransactionID = objURLMsg.GetParam("GUID", "").ToString();
         CompNo = objURLMsg.GetParam("Companyno", "").ToString();
         AccYear = objURLMsg.GetParam("AccYear", "").ToString();
-        string UserId = objURLMsg.GetParam("UserId", "").ToString();
         string UserName = objURLMsg.GetParam("UserName", "").ToString();
         string HostName = objURLMsg.GetParam("HostName", "").ToString();
 
@@ -131,7 +129,6 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
                 string Billnumber = objURLMsg.GetParam("BillNo", "");
                 int Withdetails = objURLMsg.GetParam("WithDetails", 0);
                 int Posted = objURLMsg.GetParam("Vourchestatus", 0);
-                string BankAccountNo = objURLMsg.GetParam("BankAccountNo", "").ToString();
                 ParameterCollection.Add("@Company_No", CompNo);
                 ParameterCollection.Add("@Acc_Year ", AccYear);
                 ParameterCollection.Add("@From_Date", Convert.ToDateTime(FromDate));
@@ -625,7 +622,7 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
                 break;
             case "AuditTrailBrowse":
                 xmlString = "SP_Acc_ExpRpt_Audit_Trail_Detail.xml";
-                ParameterCollection.Add("SPName", ("HighriseReports..SP_Acc_ExpRpt_Audit_Trail_Detail"));
+                ParameterCollection.Add("SPName", "HighriseReports..SP_Acc_ExpRpt_Audit_Trail_Detail");
                 ParameterCollection.Add("@Company_No", CompNo);
                 ParameterCollection.Add("@From_Date", Convert.ToDateTime(FromDate));
                 ParameterCollection.Add("@To_Date", Convert.ToDateTime(ToDate));
@@ -718,11 +715,11 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
         response = new ExportExcelResponse();
         try
         {
-            xmlfinalpath = Services.ReportCall(102.ToString(), xmlString, int.Parse(TransactionID));
+            xmlfinalpath = Services.ReportCall("102", xmlString, int.Parse(TransactionID));
             if (!File.Exists(xmlfinalpath))
                 throw new IOException(xmlString + " Not Found");
 
-            string imagepath = Services.ReportCall(102.ToString(), "login-logo.PNG", int.Parse(objURLMsg.GetParam("GUID", "").ToString()));
+            string imagepath = Services.ReportCall("102", "login-logo.PNG", int.Parse(objURLMsg.GetParam("GUID", "").ToString()));
             if (!File.Exists(imagepath))
             {
                 imagepath = "http://www.vendor.example/images/vendor-logo.jpg";

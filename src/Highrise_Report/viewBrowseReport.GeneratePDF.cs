@@ -19,11 +19,8 @@ public partial class viewBrowseReport : System.Web.UI.Page
     private static ExportExcelResponse GeneratePDF(System.Collections.Specialized.ListDictionary paramsDictionary, string XMLFilePath, int PageIndex, string xmlrootdirectoryname, string ClientLogoPath)
     {
         string _FileName;
-        DataSet _ds = null;
-        string _filename = "";
-        _FileName = "";
-        ExportExcelResponse oExportExcelResponse;
-        System.Collections.Specialized.ListDictionary Listdic = paramsDictionary;
+        DataSet _ds;
+        string _filename;
 
         ReportExportBL _ReportExportBL;
         ExportExcelResponse oResponse = new ExportExcelResponse();
@@ -35,12 +32,10 @@ public partial class viewBrowseReport : System.Web.UI.Page
             return oResponse;
         }
 
-        _ds = new DataSet();
-
         XMLReportProperties _objXMLReportProperties = XMLReportHeading(XMLFilePath);
         _ReportExportBL = new ReportExportBL();
 
-        _ds = _ReportExportBL.ExportExcelReport(Listdic);
+        _ds = _ReportExportBL.ExportExcelReport(paramsDictionary);
 
         if (_ds.Tables[2] != null && _ds.Tables[2].Rows.Count > 0)
         {
@@ -49,9 +44,9 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 PDFDevelopment pdfObj = new PDFDevelopment( _objXMLReportProperties.LeftMargin, _objXMLReportProperties.RightMargin, _objXMLReportProperties.PageSize, _objXMLReportProperties.ReportTitle, PageIndex,  _objXMLReportProperties.Font,  _objXMLReportProperties.HeadingFontSize,  _objXMLReportProperties.HeadingFontWeight,  _objXMLReportProperties.FooterFontSize,  _objXMLReportProperties.FooterFontWeight,  _objXMLReportProperties.Orientation);
                 pdfObj.HighrisePDFReports_Browsing(_ds, XMLFilePath,  _objXMLReportProperties.HeadingLevel,  _objXMLReportProperties.strColumnWidthsarray,  _objXMLReportProperties.strColumnHeadingsarray, xmlrootdirectoryname, ClientLogoPath);
 
-                _filename = (_objXMLReportProperties.ReportTitle + "_" + HttpContext.Current.Session["BrowserFingerPrintKey"] + "_" + DateTime.Now.Ticks.ToString() +  "_" + PageIndex + ".pdf").ToString();
+                _filename = _objXMLReportProperties.ReportTitle + "_" + HttpContext.Current.Session["BrowserFingerPrintKey"] + "_" + DateTime.Now.Ticks.ToString() +  "_" + PageIndex + ".pdf";
 
-                _FileName = (HostingEnvironment.ApplicationPhysicalPath + "Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename).ToString();
+                _FileName = HostingEnvironment.ApplicationPhysicalPath + "Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename;
                 using (System.IO.FileStream _FileStream = new System.IO.FileStream(_FileName, System.IO.FileMode.Create))
                 {
                     _FileStream.Write(((ITextLetterBase)pdfObj).DocumentBytes, 0, ((ITextLetterBase)pdfObj).DocumentBytes.Length);
@@ -65,7 +60,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             catch (Exception ex)
             {
                 oResponse.IsSuccess = false;
-                oResponse.ClientMessage = ex.Message.ToString();
+                oResponse.ClientMessage = ex.Message;
             }
         }
         else
@@ -73,10 +68,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             oResponse.IsSuccess = false;
             oResponse.ClientMessage = "No Records Found !!";
         }
-        oExportExcelResponse = oResponse;
-
-
-        return oExportExcelResponse;
+        return oResponse;
     }
 
     public static XMLReportProperties XMLReportHeading(string xmlfilepath)
@@ -91,15 +83,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
 
         RootNode = (System.Xml.XmlElement)xmldoc.SelectSingleNode("//document[@id='document']");
         ChildNode = (System.Xml.XmlElement)xmldoc.SelectSingleNode("//TableHeadings[@id='TableHeadings']");
-        XMLReportProperties oXMLReportPropertiesinstance;
         if (RootNode != null && ChildNode != null)
         {
             oXMLReportProperties.LeftMargin = System.Convert.ToInt32(RootNode.GetAttribute("LeftMargin"));
             oXMLReportProperties.RightMargin = System.Convert.ToInt32(RootNode.GetAttribute("RightMargin"));
             oXMLReportProperties.PageSize = RootNode.GetAttribute("PageSize");
             oXMLReportProperties.ReportTitle = RootNode.GetAttribute("ReportTitle");
-            oXMLReportProperties.strColumnHeadingsarray = RootNode.GetAttribute("HeadingArray").ToString().Split(',');
-            oXMLReportProperties.strColumnWidthsarray = ChildNode.GetAttribute("ColumnWidths").ToString().Split(',');
+            oXMLReportProperties.strColumnHeadingsarray = RootNode.GetAttribute("HeadingArray").Split(',');
+            oXMLReportProperties.strColumnWidthsarray = ChildNode.GetAttribute("ColumnWidths").Split(',');
             oXMLReportProperties.HeadingLevel = System.Convert.ToInt32(ChildNode.GetAttribute("HeadingLevel"));
             oXMLReportProperties.HeadingFontSize = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(RootNode.GetAttribute("HeadingFontSize"));
             oXMLReportProperties.HeadingFontWeight = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(RootNode.GetAttribute("HeadingFontWeight"));
@@ -108,10 +99,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             oXMLReportProperties.FooterFontWeight = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(RootNode.GetAttribute("FooterFontWeight"));
             oXMLReportProperties.Orientation = System.Convert.ToInt32(RootNode.GetAttribute("Orientation"));
         }
-        oXMLReportPropertiesinstance = oXMLReportProperties;
-
-
-        return oXMLReportPropertiesinstance;
+        return oXMLReportProperties;
     }
 
     [WebMethod]

@@ -54,7 +54,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
             lblMessage.Visible = true;
 
         }
-        catch (Exception objException)
+        catch (Exception)
         {
         }
     }
@@ -74,11 +74,11 @@ public partial class viewBrowseReport : System.Web.UI.Page
         {
             if (!(IsPostBack))
             {
-                if (((ConfigurationManager.ConnectionStrings["HighriseContractingWebConnectionString"])) == null)
+                if (ConfigurationManager.ConnectionStrings["HighriseContractingWebConnectionString"] == null)
                 {
                     throw new Exception("Connection String(HighriseContractingWebConnectionString) Missing");
                 }
-                if (((ConfigurationManager.ConnectionStrings["HighriseReportConnectionString"])) == null)
+                if (ConfigurationManager.ConnectionStrings["HighriseReportConnectionString"] == null)
                 {
                     throw new Exception("Connection String(HighriseReportConnectionString) Missing");
                 }
@@ -109,19 +109,18 @@ public partial class viewBrowseReport : System.Web.UI.Page
                     lblMessage.Text = "";
                     lblMessage.Visible = true;
 
-                    ExportExcelResponse PFDResult = new ExportExcelResponse();
-                    PFDResult = DisplayPDF((int)BrowseReport.ConnactionType.CONTRACTING_GUID, strModuleName);
-                    if (PFDResult.IsSuccess)
+                    ExportExcelResponse PDFResult = DisplayPDF((int)BrowseReport.ConnactionType.CONTRACTING_GUID, strModuleName);
+                    if (PDFResult.IsSuccess)
                     {
                         this.PDFReports.Visible = true;
 
                         // Call Java Script function to open pdf file...
-                        ScriptManager.RegisterStartupScript(this, this.GetType(), "ajax", "ShowPDFViwer(" + JsonConvert.SerializeObject(PFDResult) + ");", true);
+                        ScriptManager.RegisterStartupScript(this, this.GetType(), "ajax", "ShowPDFViwer(" + JsonConvert.SerializeObject(PDFResult) + ");", true);
                     }
                     else
                     {
                         this.PDFReports.Visible = false;
-                        throw new Exception(PFDResult.ClientMessage);
+                        throw new Exception(PDFResult.ClientMessage);
                     }
 
                 }
@@ -151,14 +150,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
         {
             Logger LOG = new Logger();
             LOG.WriteToFile("Report Exception : " + ex.ToString());
-            if (ex.Message.ToString().Trim().Contains("Load report"))
+            if (ex.Message.Trim().Contains("Load report"))
             {
                 lblMessage.Text = "Please wait...";
                 lblMessage.Visible = true;
                 AppPool pool = new AppPool();
-                String _RecycleAppPool = pool.Recycle();
+                pool.Recycle();
             }
-            else if (ex.Message.ToString().Trim().Contains("Invalid index. (Exception from HRESULT:"))
+            else if (ex.Message.Trim().Contains("Invalid index. (Exception from HRESULT:"))
             {
                 lblMessage.Text = "Incorrect/Unsupported Report Format Found.";
                 lblMessage.Visible = true;
