@@ -17,7 +17,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
     {
         URLMessage objURL;
         CrystalDecisions.CrystalReports.Engine.ReportDocument objRptDoc = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-        string fileName = "";
+        string fileName;
         objURL = new URLMessage();
         string path, selectionFormula, param;
         StringBuilder SbSelectionFormula;
@@ -32,33 +32,22 @@ public partial class viewBrowseReport : System.Web.UI.Page
         string _toDate;
         string CompleteAccName;
         string AccWithUserNM;
-        DataTable dt;
-        DataTable dt1;
         double userAction;
         string BrowseDetL;
-        Logger _Logger;
         string From;
         string To;
-        string m_strFrmDt;
-        string m_strToDt;
         StringBuilder sqlBuff;
         int _Company_No;
-        int _Company_no;
         int _Account_No;
         int _Acc_year;
         int _ShowDet;
         int _OpStock;
         int _PL;
-        string _userName;
-        string _hostName;
-        string _Action;
         string _selectionFe;
         string strFromDt;
         string strToDt;
-        DateTime d1 = default(DateTime);
-        DateTime d2 = default(DateTime);
-        string b;
-        string btn_id;
+        DateTime d1;
+        DateTime d2;
 
         param = objURL.GetParam("FileName", "").ToString();
 
@@ -201,16 +190,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramFields = new CrystalDecisions.Shared.ParameterFields();
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Company_No";
-            paramdiscreteValue.Value = objURL.GetParam("Company_No", Conversions.ToInteger(-1));
+            paramdiscreteValue.Value = objURL.GetParam("Company_No", -1);
             paramField.CurrentValues.Add(paramdiscreteValue);
             paramFields.Add(paramField);
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Account_No";
-            paramdiscreteValue.Value = objURL.GetParam("Account_No", Conversions.ToInteger(-1));
+            paramdiscreteValue.Value = objURL.GetParam("Account_No", -1);
             paramField.CurrentValues.Add(paramdiscreteValue);
             paramFields.Add(paramField);
             CRReport.ParameterFieldInfo = paramFields;
@@ -243,8 +230,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             objRptDoc.Load(fileName);
 
-            m_strFrmDt = objURL.GetParam("From", "").ToString();
-            m_strToDt = objURL.GetParam("To", "").ToString();
 
             objRptDoc.DataDefinition.FormulaFields["From"].Text = "'" + objURL.GetParam("FromDate", "").ToString().Replace("'", "''") + "'";
             objRptDoc.DataDefinition.FormulaFields["To"].Text = "'" + objURL.GetParam("ToDate", "").ToString().Replace("'", "''") + "'";
@@ -254,22 +239,20 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramFields = new CrystalDecisions.Shared.ParameterFields();
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Company_No";
-            paramdiscreteValue.Value = objURL.GetParam("Company_No", Conversions.ToInteger(-1));
+            paramdiscreteValue.Value = objURL.GetParam("Company_No", -1);
             paramField.CurrentValues.Add(paramdiscreteValue);
             paramFields.Add(paramField);
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Account_No";
-            paramdiscreteValue.Value = objURL.GetParam("Account_No", Conversions.ToInteger(-1));
+            paramdiscreteValue.Value = objURL.GetParam("Account_No", -1);
             paramField.CurrentValues.Add(paramdiscreteValue);
             paramFields.Add(paramField);
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Acc_year";
-            paramdiscreteValue.Value = objURL.GetParam("Acc_year", Conversions.ToInteger(-1));
+            paramdiscreteValue.Value = objURL.GetParam("Acc_year", -1);
             paramField.CurrentValues.Add(paramdiscreteValue);
             paramFields.Add(paramField);
             CRReport.ParameterFieldInfo = paramFields;
@@ -279,7 +262,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         }
         else if (Operators.CompareString(param, "InterestCal", false) == 0)
         {
-            b = "";
             fileName = Services.ReportCall("102", "account_Interest.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "account_Interest.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -294,9 +276,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             SbSelectionFormula.Append("{Interest.login_Name}='" + objURL.GetParam("login_Name", "").ToString().Replace("'", "''") + "'");
             SbSelectionFormula.Append("and {Interest.Comp_Name}='" + objURL.GetParam("Comp_Name", "").ToString().Replace("'", "''") + "'");
 
-            selectionFormula = "";
-            selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
-            selectionFormula = selectionFormula.Replace("EQ", "=");
             objRptDoc.RecordSelectionFormula = SbSelectionFormula.ToString();
 
             Session["AccountReportDocument"] = objRptDoc;
@@ -336,11 +315,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         }
         else if (Operators.CompareString(param, "RPT_ACCOUNTS_LEDGER", false) == 0)
         {
-            From = objURL.GetParam("FromDate", "").ToString();
-            To = objURL.GetParam("ToDate", "").ToString();
-            paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             if (Convert.ToBoolean(objURL.GetParam("param", "")) == true)
             {
                 fileName = Services.ReportCall("102", "Rpt_DailyBalance.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
@@ -735,8 +709,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramFields = new CrystalDecisions.Shared.ParameterFields();
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Company_No";
             paramdiscreteValue.Value = objURL.GetParam("CompanyNo", 0);
             paramField.CurrentValues.Add(paramdiscreteValue);
@@ -765,9 +737,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         {
             From = objURL.GetParam("FromDate", "").ToString();
             To = objURL.GetParam("ToDate", "").ToString();
-            paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_Global.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Ledger_Browse_Global.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -788,9 +757,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         {
             From = objURL.GetParam("FromDate", "").ToString();
             To = objURL.GetParam("ToDate", "").ToString();
-            paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_ver4.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Ledger_Browse_ver4.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -822,8 +788,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             From = objURL.GetParam("FromDate", "").ToString();
             To = objURL.GetParam("ToDate", "").ToString();
             paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_MonthView_ver4.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Ledger_Browse_MonthView_ver4.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -864,8 +828,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             From = objURL.GetParam("FromDate", "").ToString();
             To = objURL.GetParam("ToDate", "").ToString();
             paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_ver4.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Ledger_Browse_ver4.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -892,9 +854,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         {
             From = objURL.GetParam("FromDate", "").ToString();
             To = objURL.GetParam("ToDate", "").ToString();
-            paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_MonthView_ver4.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Ledger_Browse_MonthView_ver4.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -919,9 +878,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         {
             From = objURL.GetParam("FromDate", "").ToString();
             To = objURL.GetParam("ToDate", "").ToString();
-            paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Ledger_Browse_DaywiseView_ver4.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Ledger_Browse_DaywiseView_ver4.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -1145,8 +1101,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramdiscreteValue.Value = objURL.GetParam("Company_No", "").ToString();
             paramField.CurrentValues.Add(paramdiscreteValue);
             paramFields.Add(paramField);
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             CRReport.ParameterFieldInfo = paramFields;
             fileName = Services.ReportCall("102", "WCT_Challan_details.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "WCT_Challan_details.rpt";
@@ -1271,8 +1225,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         else if (Operators.CompareString(param, "Einvoice", false) == 0)
         {
             paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Rpt_eInvoice.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Rpt_eInvoice.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -1423,7 +1375,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         }
         else if (Operators.CompareString(param, "Aging", false) == 0)
         {
-            _Logger = new Logger();
             fileName = Services.ReportCall("102", "Rpt_outstanding_bills_ageing1V3.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Rpt_outstanding_bills_ageing1V3.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -1784,7 +1735,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             else if (userAction == 4d)
             {
-                dt = new DataTable();
                 fileName = Services.ReportCall("102", "voucher_BP.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
                 lblrepotName.Text = "voucher_BP.rpt";
                 if (!System.IO.File.Exists(fileName))
@@ -1796,7 +1746,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             else if (userAction == 5d)
             {
-                dt1 = new DataTable();
                 fileName = Services.ReportCall("102", "voucher_Contra.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
                 lblrepotName.Text = "voucher_Contra.rpt";
                 if (!System.IO.File.Exists(fileName))
@@ -2155,8 +2104,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramFields = new CrystalDecisions.Shared.ParameterFields();
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Company_no";
             paramdiscreteValue.Value = objURL.GetParam("CompanyNo", "").ToString();
             paramField.CurrentValues.Add(paramdiscreteValue);
@@ -2185,8 +2132,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(strToDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(strToDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(strToDt))) + ")";
 
             paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Company_no";
@@ -2226,7 +2171,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         }
         else if (Operators.CompareString(param, "Dishoner", false) == 0)
         {
-            btn_id = "";
             fileName = Services.ReportCall("102", "Dishonored_Cheques.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Dishonored_Cheques.rpt";
 
@@ -2248,8 +2192,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
         {
 
             paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             fileName = Services.ReportCall("102", "Search_Voucher.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
             lblrepotName.Text = "Search_Voucher.rpt";
             if (!System.IO.File.Exists(fileName))
@@ -2262,7 +2204,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(_fromDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(_fromDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(_fromDate))) + ")";
             objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(_toDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(_toDate))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(_toDate))) + ")";
 
-            _Company_no = 0;
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "ShowDetails";
@@ -2332,7 +2273,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             else if (userAction == 4d)
             {
-                dt = new DataTable();
                 fileName = Services.ReportCall("102", "voucher_BP.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
                 lblrepotName.Text = "voucher_BP.rpt";
                 if (!System.IO.File.Exists(fileName))
@@ -2344,7 +2284,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             else if (userAction == 5d)
             {
-                dt1 = new DataTable();
                 fileName = Services.ReportCall("102", "voucher_Contra.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
                 lblrepotName.Text = "voucher_Contra.rpt";
                 if (!System.IO.File.Exists(fileName))
@@ -2403,9 +2342,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             _ShowDet = Conversions.ToInteger(objURL.GetParam("ShowDetails", "").ToString());
             _OpStock = Conversions.ToInteger(objURL.GetParam("OpStock", "").ToString());
             _PL = Conversions.ToInteger(objURL.GetParam("PL", "").ToString());
-            _userName = objURL.GetParam("username", "").ToString();
-            _hostName = objURL.GetParam("hostname", "").ToString();
-            _Action = "OPBal";
             objRptDoc.DataDefinition.FormulaFields["ShowDetails"].Text = Conversions.ToString(_ShowDet);
             objRptDoc.DataDefinition.FormulaFields["OpStock"].Text = Conversions.ToString(_OpStock);
             objRptDoc.DataDefinition.FormulaFields["PL"].Text = Conversions.ToString(_PL);
@@ -2476,8 +2412,6 @@ public partial class viewBrowseReport : System.Web.UI.Page
             }
             objRptDoc.Load(fileName);
             paramFields = new CrystalDecisions.Shared.ParameterFields();
-            paramField = new CrystalDecisions.Shared.ParameterField();
-            paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "Company_no";
