@@ -84,13 +84,13 @@ public partial class viewBrowseReport : global::System.Web.UI.Page, global::Syst
                 alParaval.Add("@Show_Details", ShowDetailsStock);
                 break;
             case "ChequeBookRegister":
-                string ReportdTitle, BankAccountNo;
-                ReportdTitle = objURL.GetParam("Title", "").ToString();
+                string ReportTitle, BankAccountNo;
+                ReportTitle = objURL.GetParam("Title", "").ToString();
                 BankAccountNo = objURL.GetParam("BankAccountNo", "").ToString();
                 alParaval.Add("SPName", Catalog.HighriseReports + "..SP_Acc_ExpRpt_ChequeBookRegister");
                 alParaval.Add("@Company_No", Companyno);
                 alParaval.Add("@Bank_Acount_No", BankAccountNo);
-                alParaval.Add("@Report_Title", ReportdTitle);
+                alParaval.Add("@Report_Title", ReportTitle);
                 alParaval.Add("@UserName", UserName);
                 alParaval.Add("@HostName", HostName);
                 alParaval.Add("@Report_Name", Filename);

@@ -23,7 +23,7 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
     private static ExportExcelResponse DisplayPDF(int PageIndex, string xmlrootdirectoryname)
     {
         URLMessage objURLMsg;
-        string AccYear, CompNo, FromDate, ToDate, CCTID, TransactionID;
+        string AccYear, CompNo, FromDate, ToDate, CCTID, GUID;
         string xmlString = "";
         ExportExcelResponse response;
         string RqReportFileName;
@@ -33,7 +33,7 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
         objURLMsg = new URLMessage();
 
         RqReportFileName = objURLMsg.GetParam("FileName", "").ToString();
-        TransactionID = objURLMsg.GetParam("GUID", "").ToString();
+        GUID = objURLMsg.GetParam("GUID", "").ToString();
         CompNo = objURLMsg.GetParam("Companyno", "").ToString();
         AccYear = objURLMsg.GetParam("AccYear", "").ToString();
         string UserName = objURLMsg.GetParam("UserName", "").ToString();
@@ -71,17 +71,17 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
 
             case "OPBal":
                 string OpStock = objURLMsg.GetParam("OpStock", "").ToString();
-                string RqSumml = objURLMsg.GetParam("PL", "").ToString();
+                string RqPL = objURLMsg.GetParam("PL", "").ToString();
                 string RqDtl = objURLMsg.GetParam("ShowDetails", "").ToString();
-                string RqZ = objURLMsg.GetParam("ShowAll", "").ToString();
+                string RqShowAll = objURLMsg.GetParam("ShowAll", "").ToString();
                 ParameterCollection.Add("SPName", "HighriseReports..SP_Acc_ExpRpt_OpeningBalance");
                 ParameterCollection.Add("@Company_No", CompNo);
                 ParameterCollection.Add("@Acc_Year", AccYear);
                 ParameterCollection.Add("@UserName", UserName);
                 ParameterCollection.Add("@HostName", HostName);
-                ParameterCollection.Add("@Show_All", RqZ);
+                ParameterCollection.Add("@Show_All", RqShowAll);
                 ParameterCollection.Add("@Show_Detail", RqDtl);
-                ParameterCollection.Add("@PL", RqSumml);
+                ParameterCollection.Add("@PL", RqPL);
                 ParameterCollection.Add("@Op_Stock", OpStock);
                 if (Conversion.Val(RqDtl) == 0)
                     xmlString = "SP_Acc_ExpRpt_OpeningBalance.xml";
@@ -104,12 +104,12 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
                 break;
 
             case "ChequeBookRegister":
-                string Reportftitle = objURLMsg.GetParam("Title", "").ToString();
+                string ReportTitle = objURLMsg.GetParam("Title", "").ToString();
                 string BankAcNo = objURLMsg.GetParam("BankAccountNo", "").ToString();
                 ParameterCollection.Add("SPName", Catalog.HighriseReports + "..SP_Acc_ExpRpt_ChequeBookRegister");
                 ParameterCollection.Add("@Company_No", CompNo);
                 ParameterCollection.Add("@Bank_Acount_No", BankAcNo);
-                ParameterCollection.Add("@Report_Title", Reportftitle);
+                ParameterCollection.Add("@Report_Title", ReportTitle);
                 ParameterCollection.Add("@UserName", UserName);
                 ParameterCollection.Add("@HostName", HostName);
                 ParameterCollection.Add("@Report_Name", RqReportFileName);
@@ -715,7 +715,7 @@ public partial class viewBrowseReport : System.Web.UI.Page, System.Web.SessionSt
         response = new ExportExcelResponse();
         try
         {
-            xmlfinalpath = Services.ReportCall("102", xmlString, int.Parse(TransactionID));
+            xmlfinalpath = Services.ReportCall("102", xmlString, int.Parse(GUID));
             if (!File.Exists(xmlfinalpath))
                 throw new IOException(xmlString + " Not Found");
 

@@ -24,16 +24,15 @@ public partial class viewBrowseReport : System.Web.UI.Page
         CrystalDecisions.Shared.ParameterField paramField;
         CrystalDecisions.Shared.ParameterFields paramFields;
         CrystalDecisions.Shared.ParameterDiscreteValue paramdiscreteValue;
-        string FormName;
+        string CostCenterName;
         DateTime _Fromdt, _ToDt;
         string _Head;
-        string _Acc_Name;
+        string _AsOn;
         string _fromDate;
         string _toDate;
-        string CompleteAccName;
-        string AccWithUserNM;
+        string ShowDetail;
+        string ShowNarration;
         double userAction;
-        string BrowseDetL;
         string From;
         string To;
         StringBuilder sqlBuff;
@@ -628,10 +627,10 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.Load(fileName);
             strFromDt = objURL.GetParam("FromDate", "").ToString();
             strToDt = objURL.GetParam("ToDate", "").ToString();
-            CompleteAccName = objURL.GetParam("ShowDetail", "").ToString();
-            AccWithUserNM = objURL.GetParam("ShowNarration", "").ToString();
-            objRptDoc.DataDefinition.FormulaFields["ShowNarration"].Text = AccWithUserNM;
-            objRptDoc.DataDefinition.FormulaFields["ShowDetail"].Text = CompleteAccName;
+            ShowDetail = objURL.GetParam("ShowDetail", "").ToString();
+            ShowNarration = objURL.GetParam("ShowNarration", "").ToString();
+            objRptDoc.DataDefinition.FormulaFields["ShowNarration"].Text = ShowNarration;
+            objRptDoc.DataDefinition.FormulaFields["ShowDetail"].Text = ShowDetail;
             objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(strFromDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(strFromDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(strFromDt))) + ")";
             objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "Date(" + Conversion.Str(DateAndTime.DatePart(DateInterval.Year, Conversions.ToDate(strToDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Month, Conversions.ToDate(strToDt))) + "," + Conversion.Str(DateAndTime.DatePart(DateInterval.Day, Conversions.ToDate(strToDt))) + ")";
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
@@ -1317,10 +1316,10 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 paramFields.Add(paramField);
             }
 
-            _Acc_Name = objURL.GetParam("ASon", "").ToString().Trim();
-            string yyyy = _Acc_Name.Split('/')[2].Substring(0, 4);
-            string mm = _Acc_Name.Split('/')[1];
-            string dd = _Acc_Name.Split('/')[0];
+            _AsOn = objURL.GetParam("ASon", "").ToString().Trim();
+            string yyyy = _AsOn.Split('/')[2].Substring(0, 4);
+            string mm = _AsOn.Split('/')[1];
+            string dd = _AsOn.Split('/')[0];
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "@ASon";
@@ -1436,10 +1435,10 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 paramFields.Add(paramField);
             }
 
-            _Acc_Name = objURL.GetParam("ASon", "").ToString().Trim();
-            string yyyy = _Acc_Name.Split('/')[2].Substring(0, 4);
-            string mm = _Acc_Name.Split('/')[1];
-            string dd = _Acc_Name.Split('/')[0];
+            _AsOn = objURL.GetParam("ASon", "").ToString().Trim();
+            string yyyy = _AsOn.Split('/')[2].Substring(0, 4);
+            string mm = _AsOn.Split('/')[1];
+            string dd = _AsOn.Split('/')[0];
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "@ASon";
@@ -1590,10 +1589,10 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 paramFields.Add(paramField);
             }
 
-            _Acc_Name = objURL.GetParam("ASon", "").ToString().Trim();
-            string yyyy = _Acc_Name.Split('/')[2].Substring(0, 4);
-            string mm = _Acc_Name.Split('/')[1];
-            string dd = _Acc_Name.Split('/')[0];
+            _AsOn = objURL.GetParam("ASon", "").ToString().Trim();
+            string yyyy = _AsOn.Split('/')[2].Substring(0, 4);
+            string mm = _AsOn.Split('/')[1];
+            string dd = _AsOn.Split('/')[0];
             paramField = new CrystalDecisions.Shared.ParameterField();
             paramdiscreteValue = new CrystalDecisions.Shared.ParameterDiscreteValue();
             paramField.ParameterFieldName = "@ASon";
@@ -1935,14 +1934,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + Strings.Format(objURL.GetParam("FromDate", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + Strings.Format(objURL.GetParam("ToDate", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ReportTitle"].Text = "'TDS DEDUCTION DETAILS'";
-            FormName = "";
+            CostCenterName = "";
             if (Conversions.ToBoolean(Operators.NotObject(Operators.CompareObjectEqual(Session["costCenter"], "", false))))
             {
-                FormName = objURL.GetParam("CostCenterName", "").ToString();
+                CostCenterName = objURL.GetParam("CostCenterName", "").ToString();
             }
-            if (Operators.CompareString(FormName, string.Empty, false) != 0)
+            if (Operators.CompareString(CostCenterName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + CostCenterName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -1963,14 +1962,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + Strings.Format(objURL.GetParam("FromDate", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + Strings.Format(objURL.GetParam("ToDate", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ReportTitle"].Text = "'TDS PAYMENT DETAILS'";
-            FormName = "";
+            CostCenterName = "";
             if (Conversions.ToBoolean(Operators.NotObject(Operators.CompareObjectEqual(Session["costCenter"], "", false))))
             {
-                FormName = objURL.GetParam("CostCenterName", "").ToString();
+                CostCenterName = objURL.GetParam("CostCenterName", "").ToString();
             }
-            if (Operators.CompareString(FormName, string.Empty, false) != 0)
+            if (Operators.CompareString(CostCenterName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + CostCenterName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -1990,14 +1989,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + Strings.Format(objURL.GetParam("FromDate", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + Strings.Format(objURL.GetParam("ToDate", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ReportTitle"].Text = "'TDS OUTSTANDING DETAILS'";
-            FormName = "";
+            CostCenterName = "";
             if (Conversions.ToBoolean(Operators.NotObject(Operators.CompareObjectEqual(Session["costCenter"], "", false))))
             {
-                FormName = objURL.GetParam("CostCenterName", "").ToString();
+                CostCenterName = objURL.GetParam("CostCenterName", "").ToString();
             }
-            if (Operators.CompareString(FormName, string.Empty, false) != 0)
+            if (Operators.CompareString(CostCenterName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + CostCenterName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2017,14 +2016,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + Strings.Format(objURL.GetParam("From_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + Strings.Format(objURL.GetParam("To_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ReportTitle"].Text = "'TCS DEDUCTION DETAILS'";
-            FormName = "";
+            CostCenterName = "";
             if (Conversions.ToBoolean(Operators.NotObject(Operators.CompareObjectEqual(Session["costCenter"], "", false))))
             {
-                FormName = objURL.GetParam("CostCenterName", "").ToString();
+                CostCenterName = objURL.GetParam("CostCenterName", "").ToString();
             }
-            if (Operators.CompareString(FormName, string.Empty, false) != 0)
+            if (Operators.CompareString(CostCenterName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + CostCenterName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2044,14 +2043,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + Strings.Format(objURL.GetParam("From_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + Strings.Format(objURL.GetParam("To_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ReportTitle"].Text = "'TCS PAYMENT DETAILS'";
-            FormName = "";
+            CostCenterName = "";
             if (Conversions.ToBoolean(Operators.NotObject(Operators.CompareObjectEqual(Session["costCenter"], "", false))))
             {
-                FormName = objURL.GetParam("CostCenterName", "").ToString();
+                CostCenterName = objURL.GetParam("CostCenterName", "").ToString();
             }
-            if (Operators.CompareString(FormName, string.Empty, false) != 0)
+            if (Operators.CompareString(CostCenterName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + CostCenterName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2071,14 +2070,14 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["FromDate"].Text = "'" + Strings.Format(objURL.GetParam("From_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ToDate"].Text = "'" + Strings.Format(objURL.GetParam("To_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["ReportTitle"].Text = "'TCS OUTSTANDING DETAILS'";
-            FormName = "";
+            CostCenterName = "";
             if (Conversions.ToBoolean(Operators.NotObject(Operators.CompareObjectEqual(Session["costCenter"], "", false))))
             {
-                FormName = objURL.GetParam("CostCenterName", "").ToString();
+                CostCenterName = objURL.GetParam("CostCenterName", "").ToString();
             }
-            if (Operators.CompareString(FormName, string.Empty, false) != 0)
+            if (Operators.CompareString(CostCenterName, string.Empty, false) != 0)
             {
-                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + FormName.Replace("'", "''") + "'";
+                objRptDoc.DataDefinition.FormulaFields["Cost_Centre"].Text = "'" + CostCenterName.Replace("'", "''") + "'";
             }
             selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
             selectionFormula = selectionFormula.Replace("EQ", "=");
@@ -2139,9 +2138,9 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramField.CurrentValues.Add(paramdiscreteValue);
             paramFields.Add(paramField);
             CRReport.ParameterFieldInfo = paramFields;
-            BrowseDetL = objURL.GetParam("sbSelectionFormula", "").ToString();
-            BrowseDetL = BrowseDetL.Replace("EQ", "=");
-            objRptDoc.RecordSelectionFormula = BrowseDetL;
+            selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
+            selectionFormula = selectionFormula.Replace("EQ", "=");
+            objRptDoc.RecordSelectionFormula = selectionFormula;
             Session["AccountReportDocument"] = objRptDoc;
 
 
@@ -2163,9 +2162,9 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["Not_Debited"].Text = objURL.GetParam("Not_Debited", "").ToString();
             objRptDoc.DataDefinition.FormulaFields["Acc_year"].Text = objURL.GetParam("AccYear", "").ToString();
             objRptDoc.DataDefinition.FormulaFields["As_on_date"].Text = objURL.GetParam("As_on_date", "").ToString();
-            BrowseDetL = objURL.GetParam("sbSelectionFormula", "").ToString();
-            BrowseDetL = BrowseDetL.Replace("EQ", "=");
-            objRptDoc.RecordSelectionFormula = BrowseDetL;
+            selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
+            selectionFormula = selectionFormula.Replace("EQ", "=");
+            objRptDoc.RecordSelectionFormula = selectionFormula;
             Session["AccountReportDocument"] = objRptDoc;
             ShowReport(objRptDoc);
         }
@@ -2182,9 +2181,9 @@ public partial class viewBrowseReport : System.Web.UI.Page
             objRptDoc.DataDefinition.FormulaFields["From_Date"].Text = "'" + Strings.Format(objURL.GetParam("From_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["To_Date"].Text = "'" + Strings.Format(objURL.GetParam("To_Date", "").ToString(), "short date") + "'";
             objRptDoc.DataDefinition.FormulaFields["Banknm"].Text = "'" + objURL.GetParam("bankAccountName", "").ToString().Replace("'", "''") + "'";
-            BrowseDetL = objURL.GetParam("sbSelectionFormula", "").ToString();
-            BrowseDetL = BrowseDetL.Replace("EQ", "=");
-            objRptDoc.RecordSelectionFormula = BrowseDetL;
+            selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
+            selectionFormula = selectionFormula.Replace("EQ", "=");
+            objRptDoc.RecordSelectionFormula = selectionFormula;
             Session["AccountReportDocument"] = objRptDoc;
             ShowReport(objRptDoc);
         }
@@ -2212,9 +2211,9 @@ public partial class viewBrowseReport : System.Web.UI.Page
             paramFields.Add(paramField);
             CRReport.ParameterFieldInfo = paramFields;
 
-            BrowseDetL = objURL.GetParam("sbSelectionFormula", "").ToString();
-            BrowseDetL = BrowseDetL.Replace("EQ", "=");
-            objRptDoc.RecordSelectionFormula = BrowseDetL;
+            selectionFormula = objURL.GetParam("sbSelectionFormula", "").ToString();
+            selectionFormula = selectionFormula.Replace("EQ", "=");
+            objRptDoc.RecordSelectionFormula = selectionFormula;
             Session["AccountReportDocument"] = objRptDoc;
             ShowReport(objRptDoc);
         }

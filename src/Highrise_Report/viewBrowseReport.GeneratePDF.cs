@@ -18,7 +18,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
 {
     private static ExportExcelResponse GeneratePDF(System.Collections.Specialized.ListDictionary paramsDictionary, string XMLFilePath, int PageIndex, string xmlrootdirectoryname, string ClientLogoPath)
     {
-        string _FileName;
+        string _FilePath;
         DataSet _ds;
         string _filename;
 
@@ -46,8 +46,8 @@ public partial class viewBrowseReport : System.Web.UI.Page
 
                 _filename = _objXMLReportProperties.ReportTitle + "_" + HttpContext.Current.Session["BrowserFingerPrintKey"] + "_" + DateTime.Now.Ticks.ToString() +  "_" + PageIndex + ".pdf";
 
-                _FileName = HostingEnvironment.ApplicationPhysicalPath + "Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename;
-                using (System.IO.FileStream _FileStream = new System.IO.FileStream(_FileName, System.IO.FileMode.Create))
+                _FilePath = HostingEnvironment.ApplicationPhysicalPath + "Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename;
+                using (System.IO.FileStream _FileStream = new System.IO.FileStream(_FilePath, System.IO.FileMode.Create))
                 {
                     _FileStream.Write(((ITextLetterBase)pdfObj).DocumentBytes, 0, ((ITextLetterBase)pdfObj).DocumentBytes.Length);
                 }
