@@ -10,7 +10,7 @@ using PdfSharpCore.Pdf;
 /// <summary>
 /// Prints one page of a browse report to PDF, on the layout that the report's XML file gives.
 /// </summary>
-public class PDFDevelopment : ITextLetterBase
+public class PDFDevelopment
 {
     private const double TopMargin = 36;
     private const double LineHeight = 1.5;
@@ -26,6 +26,7 @@ public class PDFDevelopment : ITextLetterBase
     private readonly XFont rowFont;
     private readonly XFont footerFont;
 
+    // The finished PDF.
     public byte[] DocumentBytes { get; private set; }
 
     public PDFDevelopment(int LeftMargin, int RightMargin, string PageSize, string ReportTitle, int PageIndex, string Font, int HeadingFontSize, int HeadingFontWeight, int FooterFontSize, int FooterFontWeight, int Orientation)

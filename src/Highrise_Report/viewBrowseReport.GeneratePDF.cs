@@ -49,7 +49,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
                 _FilePath = HostingEnvironment.ApplicationPhysicalPath + "Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename;
                 using (System.IO.FileStream _FileStream = new System.IO.FileStream(_FilePath, System.IO.FileMode.Create))
                 {
-                    _FileStream.Write(((ITextLetterBase)pdfObj).DocumentBytes, 0, ((ITextLetterBase)pdfObj).DocumentBytes.Length);
+                    _FileStream.Write(pdfObj.DocumentBytes, 0, pdfObj.DocumentBytes.Length);
                 }
                 oResponse.IsSuccess = true;
                 oResponse.PDFFileName = "\\Highrise_Report\\" +  102 + "\\PdfTemp\\" + _filename;

@@ -1,5 +1,0 @@
-public interface ITextLetterBase
-{
-    // The finished PDF.
-    byte[] DocumentBytes { get; }
-}
