@@ -174,7 +174,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
     {
         for (int i = 0; i < Convert.ToDouble(System.Configuration.ConfigurationManager.AppSettings["ReportDelay"]); i++)
         {
-            if (objReportDocument.HasRecords == true)
+            if (objReportDocument.HasRecords)
             {
                 break;
             }

@@ -314,7 +314,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
         }
         else if (Operators.CompareString(param, "RPT_ACCOUNTS_LEDGER", false) == 0)
         {
-            if (Convert.ToBoolean(objURL.GetParam("param", "")) == true)
+            if (Convert.ToBoolean(objURL.GetParam("param", "")))
             {
                 fileName = Services.ReportCall("102", "Rpt_DailyBalance.rpt", Conversions.ToInteger(objURL.GetParam("GUID", "").ToString()));
                 lblrepotName.Text = "Rpt_DailyBalance.rpt";
@@ -1741,7 +1741,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
                     throw new System.IO.IOException(lblrepotName.Text + " Not Found");
                 }
                 objRptDoc.Load(fileName);
-                objRptDoc.DataDefinition.FormulaFields["Amt"].Text = "" + objURL.GetParam("Amount", "").ToString() + "";
+                objRptDoc.DataDefinition.FormulaFields["Amt"].Text = objURL.GetParam("Amount", "");
             }
             else if (userAction == 5d)
             {
@@ -2279,7 +2279,7 @@ public partial class viewBrowseReport : System.Web.UI.Page
                     throw new System.IO.IOException(lblrepotName.Text + " Not Found");
                 }
                 objRptDoc.Load(fileName);
-                objRptDoc.DataDefinition.FormulaFields["Amt"].Text = "" + objURL.GetParam("Amount", "").ToString() + "";
+                objRptDoc.DataDefinition.FormulaFields["Amt"].Text = objURL.GetParam("Amount", "");
             }
             else if (userAction == 5d)
             {
